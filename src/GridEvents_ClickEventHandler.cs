@@ -1,0 +1,10 @@
+namespace MSGrid
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for Click; not exposed to COM callers.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void GridEvents_ClickEventHandler();
+}
