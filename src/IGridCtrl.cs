@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using stdole;
 namespace MSGrid  {
 	// BorderStyleConstants Enumeration
 	[Guid("ED77EA7B-7A32-101B-B22E-00AA0037B2FC")]
@@ -621,5 +620,15 @@ namespace MSGrid {
 		[PreserveSig]
 		[DispId(-550)]
 		public virtual extern void Refresh();
+		public virtual extern event GridEvents_RowColChangeEventHandler RowColChange;
+		public virtual extern event GridEvents_SelChangeEventHandler SelChange;
+		public virtual extern event GridEvents_ClickEventHandler Click;
+		public virtual extern event GridEvents_DblClickEventHandler DblClick;
+		public virtual extern event GridEvents_KeyDownEventHandler KeyDown;
+		public virtual extern event GridEvents_KeyPressEventHandler KeyPress;
+		public virtual extern event GridEvents_KeyUpEventHandler KeyUp;
+		public virtual extern event GridEvents_MouseDownEventHandler MouseDown;
+		public virtual extern event GridEvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event GridEvents_MouseUpEventHandler MouseUp;
 	}
 }
