@@ -13,5 +13,19 @@ namespace MSGrid {
 		event GridEvents_MouseDownEventHandler GridEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
 		event GridEvents_MouseMoveEventHandler GridEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
 		event GridEvents_MouseUpEventHandler GridEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+
+		~GridEvents_EventProvider() {
+			lock(this) {
+				// A finalizer must not throw: a failure to unadvise or release is dropped.
+				try {
+					if (m_ConnectionPoint != null) {
+						foreach (GridEvents_SinkHelper EvntSink in m_aEventSinkHelpers)
+							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				} catch (Exception) {
+				}
+			}
+		}
 	}
 }

@@ -121,5 +121,19 @@ namespace MSGrid.Tests
             Assert.Equal(0, control.AdvisedSinks);
             Assert.Empty(seen);
         }
+
+        [Fact]
+        public void DisposingTheControlUnadvisesEverySink()
+        {
+            Grid.Click += () => seen.Add("click");
+            Grid.DblClick += () => seen.Add("dblclick");
+
+            control.Dispose();
+            control.Fire(sink => sink.Click());
+            control.Fire(sink => sink.DblClick());
+
+            Assert.Equal(0, control.AdvisedSinks);
+            Assert.Empty(seen);
+        }
     }
 }
