@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 namespace MSGrid {
-	// GridEvents_Event Event Provider: the events of GridEvents_Event, joined to the add_/remove_ methods
+	// GridEvents_Event Event Provider: the events of GridEvents_Event, joined to the add_/remove_ methods, and the finalizer that Dispose runs
 	internal sealed partial class GridEvents_EventProvider {
 		event GridEvents_RowColChangeEventHandler GridEvents_Event.RowColChange { add { add_RowColChange(value); } remove { remove_RowColChange(value); } }
 		event GridEvents_SelChangeEventHandler GridEvents_Event.SelChange { add { add_SelChange(value); } remove { remove_SelChange(value); } }
