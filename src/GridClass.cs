@@ -80,37 +80,37 @@ namespace MSGrid {
 		/// <summary>
 		/// The values are passed by ref, so a handler's changes flow back to the caller.
 		/// </summary>
-		public void KeyDown(ref System.Int16 a, ref System.Int16 b) {
+		public void KeyDown(ref System.Int16 KeyCode, ref System.Int16 Shift) {
 			if (m_KeyDownDelegate != null) 
-				m_KeyDownDelegate(ref a, ref b);
+				m_KeyDownDelegate(ref KeyCode, ref Shift);
 		}
 
 		/// <summary>
 		/// As with KeyDown, a change a handler makes to the value is written back through the ref.
 		/// </summary>
-		public void KeyPress(ref System.Int16 a) {
+		public void KeyPress(ref System.Int16 KeyAscii) {
 			if (m_KeyPressDelegate != null) 
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref KeyAscii);
 		}
 
-		public void KeyUp(ref System.Int16 a, ref System.Int16 b) {
+		public void KeyUp(ref System.Int16 KeyCode, ref System.Int16 Shift) {
 			if (m_KeyUpDelegate != null) 
-				m_KeyUpDelegate(ref a, ref b);
+				m_KeyUpDelegate(ref KeyCode, ref Shift);
 		}
 
-		public void MouseDown(System.Int16 a, System.Int16 b, System.Int32 c, System.Int32 d) {
+		public void MouseDown(System.Int16 Button, System.Int16 Shift, System.Int32 X, System.Int32 Y) {
 			if (m_MouseDownDelegate != null) 
-				m_MouseDownDelegate(a, b, c, d);
+				m_MouseDownDelegate(Button, Shift, X, Y);
 		}
 
-		public void MouseMove(System.Int16 a, System.Int16 b, System.Int32 c, System.Int32 d) {
+		public void MouseMove(System.Int16 Button, System.Int16 Shift, System.Int32 X, System.Int32 Y) {
 			if (m_MouseMoveDelegate != null) 
-				m_MouseMoveDelegate(a, b, c, d);
+				m_MouseMoveDelegate(Button, Shift, X, Y);
 		}
 
-		public void MouseUp(System.Int16 a, System.Int16 b, System.Int32 c, System.Int32 d) {
+		public void MouseUp(System.Int16 Button, System.Int16 Shift, System.Int32 X, System.Int32 Y) {
 			if (m_MouseUpDelegate != null) 
-				m_MouseUpDelegate(a, b, c, d);
+				m_MouseUpDelegate(Button, Shift, X, Y);
 		}
 		
 		internal GridEvents_SinkHelper() {
