@@ -557,7 +557,7 @@ namespace MSGrid {
 		public virtual extern int get_ColWidth(Int16 Index);
 		[PreserveSig]
 		[DispId(32)]
-		public virtual extern void set_ColWidth(Int16 Index, int p1);
+		public virtual extern void set_ColWidth(Int16 Index, int Width);
 		/// <summary>
 		/// The Int16 result maps onto ColAlignmentConstants. For example, 2 means grdAlignCenter,
 		/// so a setter call needs (short)ColAlignmentConstants.grdAlignCenter.
@@ -567,7 +567,7 @@ namespace MSGrid {
 		public virtual extern System.Int16 get_ColAlignment(Int16 Index);
 		[PreserveSig]
 		[DispId(33)]
-		public virtual extern void set_ColAlignment(Int16 Index, Int16 p1);
+		public virtual extern void set_ColAlignment(Int16 Index, Int16 Alignment);
 		/// <summary>
 		/// This uses the same 0/1/2 codes as ColAlignment, but through FixedAlignmentConstants.
 		/// </summary>
@@ -576,7 +576,7 @@ namespace MSGrid {
 		public virtual extern System.Int16 get_FixedAlignment(Int16 Index);
 		[PreserveSig]
 		[DispId(34)]
-		public virtual extern void set_FixedAlignment(Int16 Index, Int16 p1);
+		public virtual extern void set_FixedAlignment(Int16 Index, Int16 Alignment);
 		/// <summary>
 		/// The row index is Int16 while the position is int, so positions can exceed the index
 		/// range.
@@ -586,25 +586,25 @@ namespace MSGrid {
 		public virtual extern int get_RowPos(Int16 Index);
 		[PreserveSig]
 		[DispId(35)]
-		public virtual extern void set_RowPos(Int16 Index, int p1);
+		public virtual extern void set_RowPos(Int16 Index, int Position);
 		[PreserveSig]
 		[DispId(36)]
 		public virtual extern int get_ColPos(Int16 Index);
 		[PreserveSig]
 		[DispId(36)]
-		public virtual extern void set_ColPos(Int16 Index, int p1);
+		public virtual extern void set_ColPos(Int16 Index, int Position);
 		[PreserveSig]
 		[DispId(37)]
 		public virtual extern System.Boolean get_RowIsVisible(Int16 Index);
 		[PreserveSig]
 		[DispId(37)]
-		public virtual extern void set_RowIsVisible(Int16 Index, System.Boolean p1);
+		public virtual extern void set_RowIsVisible(Int16 Index, System.Boolean Visible);
 		[PreserveSig]
 		[DispId(38)]
 		public virtual extern System.Boolean get_ColIsVisible(Int16 Index);
 		[PreserveSig]
 		[DispId(38)]
-		public virtual extern void set_ColIsVisible(Int16 Index, System.Boolean p1);
+		public virtual extern void set_ColIsVisible(Int16 Index, System.Boolean Visible);
 		/// <summary>
 		/// Item is marshalled as a BSTR and Index as a VARIANT, which may be omitted.
 		/// </summary>

@@ -39,7 +39,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_ColWidth(short Index, int p1);
+        void set_ColWidth(short Index, int Width);
         
         /// <summary>
         /// Indexed by column; get and set share DispId 33.
@@ -54,7 +54,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_ColAlignment(short Index, short p1);
+        void set_ColAlignment(short Index, short Alignment);
         
         /// <summary>
         /// Same shape as ColAlignment, under its own DispId 34.
@@ -69,7 +69,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_FixedAlignment(short Index, short p1);
+        void set_FixedAlignment(short Index, short Alignment);
         
         /// <summary>
         /// RowPos and ColPos return int while the index is a 16-bit short, so no row or column past
@@ -85,7 +85,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_RowPos(short Index, int p1);
+        void set_RowPos(short Index, int Position);
         
         [DispId(36)]
         [SpecialName]
@@ -97,7 +97,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_ColPos(short Index, int p1);
+        void set_ColPos(short Index, int Position);
         
         /// <summary>
         /// Visibility is read and written as a bool for each index.
@@ -112,7 +112,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_RowIsVisible(short Index, bool p1);
+        void set_RowIsVisible(short Index, bool Visible);
         
         [DispId(38)]
         [SpecialName]
@@ -124,7 +124,7 @@ namespace MSGrid
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
-        void set_ColIsVisible(short Index, bool p1);
+        void set_ColIsVisible(short Index, bool Visible);
         
         /// <summary>
         /// Index is optional and marshalled as a VARIANT; leaving it out passes a missing argument,

@@ -49,31 +49,31 @@ namespace MSGrid.Stubs
 
         public int get_ColWidth(short Index) => Get<int>(nameof(get_ColWidth), Index);
 
-        public void set_ColWidth(short Index, int p1) => Set(nameof(get_ColWidth), Index, p1);
+        public void set_ColWidth(short Index, int Width) => Set(nameof(get_ColWidth), Index, Width);
 
         public short get_ColAlignment(short Index) => Get<short>(nameof(get_ColAlignment), Index);
 
-        public void set_ColAlignment(short Index, short p1) => Set(nameof(get_ColAlignment), Index, p1);
+        public void set_ColAlignment(short Index, short Alignment) => Set(nameof(get_ColAlignment), Index, Alignment);
 
         public short get_FixedAlignment(short Index) => Get<short>(nameof(get_FixedAlignment), Index);
 
-        public void set_FixedAlignment(short Index, short p1) => Set(nameof(get_FixedAlignment), Index, p1);
+        public void set_FixedAlignment(short Index, short Alignment) => Set(nameof(get_FixedAlignment), Index, Alignment);
 
         public int get_RowPos(short Index) => Get<int>(nameof(get_RowPos), Index);
 
-        public void set_RowPos(short Index, int p1) => Set(nameof(get_RowPos), Index, p1);
+        public void set_RowPos(short Index, int Position) => Set(nameof(get_RowPos), Index, Position);
 
         public int get_ColPos(short Index) => Get<int>(nameof(get_ColPos), Index);
 
-        public void set_ColPos(short Index, int p1) => Set(nameof(get_ColPos), Index, p1);
+        public void set_ColPos(short Index, int Position) => Set(nameof(get_ColPos), Index, Position);
 
         public bool get_RowIsVisible(short Index) => Get<bool>(nameof(get_RowIsVisible), Index);
 
-        public void set_RowIsVisible(short Index, bool p1) => Set(nameof(get_RowIsVisible), Index, p1);
+        public void set_RowIsVisible(short Index, bool Visible) => Set(nameof(get_RowIsVisible), Index, Visible);
 
         public bool get_ColIsVisible(short Index) => Get<bool>(nameof(get_ColIsVisible), Index);
 
-        public void set_ColIsVisible(short Index, bool p1) => Set(nameof(get_ColIsVisible), Index, p1);
+        public void set_ColIsVisible(short Index, bool Visible) => Set(nameof(get_ColIsVisible), Index, Visible);
 
         public short AddItem(string Item, object Index)
         {
