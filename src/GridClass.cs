@@ -139,13 +139,11 @@ namespace MSGrid {
 		/// sink list is recreated together with the connection point.
 		/// </summary>
 		private void Init() {
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
 			// The event interface ID is passed by ref only because FindConnectionPoint takes it
 			// that way. If the control has no such connection point, the call throws and every add
 			// fails the same way.
-			System.Guid tmpguid = new System.Guid(new byte[] {0x41,0x25,0x39,0xf4,0xfe,0xc,0x1b,0x10,0xb2,0x2e,0x0,0xaa,0x0,0x37,0xb2,0xfc});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+			System.Guid tmpguid = typeof(GridEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -159,13 +157,11 @@ namespace MSGrid {
 				// reaches every subscriber through separate sinks in the control's order, not
 				// through one multicast delegate.
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
 				// Advise comes before the list entry. If it throws, nothing is recorded and the
 				// lock still releases. Until the delegate is assigned, events reach this sink and
-				// are dropped by its null check.
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				// The cookie is the only handle remove has for Unadvise.
-				EvntSink.m_dwCookie = cookie;
+				// are dropped by its null check. The cookie is the only handle remove has for
+				// Unadvise.
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_RowColChangeDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -209,9 +205,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_SelChangeDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -244,9 +238,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_ClickDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -279,9 +271,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_DblClickDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -314,9 +304,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_KeyDownDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -349,9 +337,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_KeyPressDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -384,9 +370,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_KeyUpDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -419,9 +403,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_MouseDownDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -454,9 +436,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_MouseMoveDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
@@ -489,9 +469,7 @@ namespace MSGrid {
 				if (m_ConnectionPoint == null) 
 					Init();
 				GridEvents_SinkHelper EvntSink = new GridEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(EvntSink, out cookie);
-				EvntSink.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(EvntSink, out EvntSink.m_dwCookie);
 				EvntSink.m_MouseUpDelegate = NewDelegate;
 				m_aEventSinkHelpers.Add(EvntSink);
 			}
