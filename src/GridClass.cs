@@ -184,7 +184,7 @@ namespace MSGrid {
 						// Delegate equality compares target and method, so a new delegate built
 						// from the same method and instance matches. A handler that never
 						// subscribed is ignored silently.
-						if (EvntSink.m_RowColChangeDelegate != null && EvntSink.m_RowColChangeDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_RowColChangeDelegate != null && EvntSink.m_RowColChangeDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -217,7 +217,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_SelChangeDelegate != null && EvntSink.m_SelChangeDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_SelChangeDelegate != null && EvntSink.m_SelChangeDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -250,7 +250,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_ClickDelegate != null && EvntSink.m_ClickDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_ClickDelegate != null && EvntSink.m_ClickDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -283,7 +283,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_DblClickDelegate != null && EvntSink.m_DblClickDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_DblClickDelegate != null && EvntSink.m_DblClickDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -316,7 +316,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_KeyDownDelegate != null && EvntSink.m_KeyDownDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_KeyDownDelegate != null && EvntSink.m_KeyDownDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -349,7 +349,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_KeyPressDelegate != null && EvntSink.m_KeyPressDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_KeyPressDelegate != null && EvntSink.m_KeyPressDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -382,7 +382,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_KeyUpDelegate != null && EvntSink.m_KeyUpDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_KeyUpDelegate != null && EvntSink.m_KeyUpDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -415,7 +415,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_MouseDownDelegate != null && EvntSink.m_MouseDownDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_MouseDownDelegate != null && EvntSink.m_MouseDownDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -448,7 +448,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_MouseMoveDelegate != null && EvntSink.m_MouseMoveDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_MouseMoveDelegate != null && EvntSink.m_MouseMoveDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
@@ -481,7 +481,7 @@ namespace MSGrid {
 					int count = m_aEventSinkHelpers.Count;
 					for(int i = 0; i < count; i++) {
 						GridEvents_SinkHelper EvntSink = (GridEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (EvntSink.m_MouseUpDelegate != null && EvntSink.m_MouseUpDelegate.Equals(RemoveDelegate) == true) {
+						if (EvntSink.m_MouseUpDelegate != null && EvntSink.m_MouseUpDelegate.Equals(RemoveDelegate)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(EvntSink.m_dwCookie);
 							if (count == 1) {
